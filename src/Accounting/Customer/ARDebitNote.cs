@@ -1,0 +1,46 @@
+using System;
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+
+namespace Database.Model.Accounting.Customer
+{
+    /// <summary>
+    /// Header row of a customer debit note, shaped like ARCreditNote; its lines are ARDebitNoteDtl
+    /// rows with the same DocKey. SubscribeId scopes it to one tenant.
+    /// </summary>
+    public class ARDebitNote
+    {
+        /// <summary>
+        /// Identity key assigned by the database on insert.
+        /// </summary>
+        [Key]
+        [DatabaseGenerated(DatabaseGeneratedOption.Identity)]
+        public int DocKey { get; set; }
+        public string? DocNo { get; set; }
+        public DateTime DocDate { get; set; }
+        public DateTime PostedDate { get; set; }
+        public DateTime TaxDate {get;set;}
+        public int ContId { get; set; }
+        public string? ContCode { get; set; }
+        public string? ContName { get; set; }
+        public string? Terms { get; set; }
+        public string? Description { get; set; }
+        public DateTime DueDate { get; set; }
+        public string? Agent { get; set; }
+        public bool Cancelled { get; set; }
+        /// <summary>
+        /// DocAmount and PaymentAmount are plain decimals here; their column precision is set in
+        /// the table mapping.
+        /// </summary>
+        public decimal DocAmount { get; set; }
+        public decimal PaymentAmount { get; set; }
+        public string? FromDocType { get; set; }
+        public int PrintCount { get; set; }
+        public int UpdateCount { get; set; }
+        public string? CreatedBy { get; set; }
+        public DateTime CDate { get; set; }
+        public string? ModifiedBy { get; set; }
+        public DateTime MDate { get; set; }
+        public int SubscribeId { get; set; }
+    }
+}
