@@ -1,4 +1,3 @@
-using Database.Model.HealthCare.Queue;
 using Microsoft.EntityFrameworkCore;
 using Microsoft.EntityFrameworkCore.Metadata.Builders;
 

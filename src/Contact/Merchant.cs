@@ -1,0 +1,52 @@
+using System;
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+
+namespace Database.Model.Contact
+{
+    /// <summary>
+    /// A merchant company of a subscription; CompanyName is the only required column.
+    /// </summary>
+    public class Merchant
+    {
+        #region Properties
+
+        [Key]
+        [DatabaseGenerated(DatabaseGeneratedOption.Identity)]
+        public int MerchantId { get; set; }
+
+        public string CompanyName { get; set; }
+
+        public string WebSite { get; set; }
+
+        public string Email { get; set; }
+
+        public string Logo { get; set; }
+
+        public string Add1 { get; set; }
+
+        public string Add2 { get; set; }
+
+        public string Add3 { get; set; }
+
+        public string Add4 { get; set; }
+
+        public string TeleNo { get; set; }
+
+        public string Mobile { get; set; }
+
+        public string FaxNo { get; set; }
+
+        public string CreatedBy { get; set; }
+
+        public DateTime CDate { get; set; }
+
+        public string ModifiedBy { get; set; }
+
+        public DateTime MDate { get; set; }
+
+        public int SubscribeId { get; set; }
+
+        #endregion
+    }
+}
