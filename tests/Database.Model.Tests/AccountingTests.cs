@@ -3,12 +3,12 @@ using System.Linq;
 using Database.Model.Accounting.Customer;
 using Npgsql;
 using Xunit;
+using static Database.Model.Tests.TestDatabase;
 
 namespace Database.Model.Tests
 {
     public class AccountingTests : IClassFixture<TestDatabase>
     {
-        private static readonly DateTime Now = new DateTime(2026, 12, 14, 9, 30, 0);
         private readonly TestDatabase database;
 
         public AccountingTests(TestDatabase database) => this.database = database;

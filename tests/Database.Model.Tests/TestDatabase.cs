@@ -10,6 +10,11 @@ namespace Database.Model.Tests
     /// </summary>
     public sealed class TestDatabase : IDisposable
     {
+        /// <summary>
+        /// A whole-second, unspecified-kind time that TIMESTAMP(0) columns keep as it is.
+        /// </summary>
+        public static readonly DateTime Now = new DateTime(2026, 12, 14, 9, 30, 0);
+
         private readonly DbContextOptions<AppDbContext> options;
 
         public TestDatabase()

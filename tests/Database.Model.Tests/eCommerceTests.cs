@@ -5,12 +5,12 @@ using Database.Model.eCommerce;
 using Database.Model.Inventory;
 using Npgsql;
 using Xunit;
+using static Database.Model.Tests.TestDatabase;
 
 namespace Database.Model.Tests
 {
     public class eCommerceTests : IClassFixture<TestDatabase>
     {
-        private static readonly DateTime Now = new DateTime(2026, 12, 14, 9, 30, 0);
         private readonly TestDatabase database;
 
         public eCommerceTests(TestDatabase database) => this.database = database;
