@@ -19,7 +19,7 @@ namespace Database.Model.Tests
             // DueDate keeps the provider's timestamp with time zone, which takes UTC only.
             var dueDate = new DateTime(2027, 1, 13, 0, 0, 0, DateTimeKind.Utc);
             var customer = new ARCustomer { ContId = 1, AccountCode = "300-A001", CreditLimit = 5000m, CDate = Now };
-            var invoice = new ARInvoice { DocNo = "IV-0001", DocDate = Now, ContId = 1, DueDate = dueDate, DocAmount = 150m, CDate = Now };
+            var invoice = new ARInvoice { DocNo = "IV-0001", DocDate = Now, ContId = 1, DueDate = dueDate, Description = "Catering for December", DocAmount = 150m, CDate = Now };
             var payment = new ARPayment { DocNo = "OR-0001", DocDate = Now, ContId = 1, DocAmount = 150m, CDate = Now };
             ARKnockOff knockOff;
             using (var db = database.NewContext())
@@ -38,7 +38,7 @@ namespace Database.Model.Tests
             {
                 Assert.Equal(5000m, db.ARCustomers.Single(c => c.Id == customer.Id).CreditLimit);
                 var readInvoice = db.ARInvoices.Single(i => i.DocKey == invoice.DocKey);
-                Assert.Equal(("IV-0001", dueDate), (readInvoice.DocNo, readInvoice.DueDate));
+                Assert.Equal(("IV-0001", dueDate, "Catering for December"), (readInvoice.DocNo, readInvoice.DueDate, readInvoice.Description));
                 Assert.Equal(new[] { 100m, 50m }, db.ARInvoiceDtls.Where(l => l.DocKey == invoice.DocKey).OrderBy(l => l.Seq).Select(l => l.Amount));
                 Assert.Equal("OR-0001", db.ARPayments.Single(p => p.DocKey == payment.DocKey).DocNo);
                 var readKnockOff = db.ARKnockOffs.Single(k => k.DocKey == knockOff.DocKey);

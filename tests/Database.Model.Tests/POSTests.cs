@@ -32,13 +32,14 @@ namespace Database.Model.Tests
                 table = new POSTable { ShopId = shop.ShopId, RoomId = room.Id, TableName = "T1" };
                 db.POSTables.Add(table);
                 db.SaveChanges();
-                order = new POSOrder { DocNo = "PO-0001", DocDate = Now, ShopId = shop.ShopId, SessionId = session.SessionId, TableId = table.Id, DocAmount = 12.5m };
+                order = new POSOrder { DocNo = "PO-0001", DocDate = Now, ShopId = shop.ShopId, SessionId = session.SessionId, TableId = table.Id, Description = "No onions, please", DocAmount = 12.5m };
                 db.POSOrders.Add(order);
                 db.SaveChanges();
                 db.AddRange(
                     new POSOrderDtl { DocKey = order.DocKey, Seq = 1, ItemCode = "LATTE", QTY = 1, Amount = 5m },
                     new POSOrderDtl { DocKey = order.DocKey, Seq = 2, ItemCode = "BAGEL", QTY = 1, Amount = 7.5m },
-                    new POSOrderPaymentDtl { DocKey = order.DocKey, PaymentMethodName = "Cash", PaymentAmount = 12.5m });
+                    new POSOrderPaymentDtl { DocKey = order.DocKey, PaymentMethodName = "Cash", PaymentAmount = 12.5m },
+                    new POSCancelOrderReason { DocNo = order.DocNo, DocType = "PO", Reason = "Customer left before serving", AuditedDate = Now });
                 db.SaveChanges();
             }
 
@@ -49,9 +50,10 @@ namespace Database.Model.Tests
                 Assert.Equal(room.Id, db.POSTables.Single(t => t.Id == table.Id).RoomId);
                 Assert.Equal(100m, db.POSSessions.Single(s => s.SessionId == session.SessionId).OpeningCashBalance);
                 var readOrder = db.POSOrders.Single(o => o.DocKey == order.DocKey);
-                Assert.Equal(("PO-0001", session.SessionId, table.Id), (readOrder.DocNo, readOrder.SessionId, readOrder.TableId));
+                Assert.Equal(("PO-0001", session.SessionId, table.Id, "No onions, please"), (readOrder.DocNo, readOrder.SessionId, readOrder.TableId, readOrder.Description));
                 Assert.Equal(new[] { "LATTE", "BAGEL" }, db.POSOrderDtls.Where(l => l.DocKey == order.DocKey).OrderBy(l => l.Seq).Select(l => l.ItemCode));
                 Assert.Equal(12.5m, db.POSOrderPaymentDtls.Single(p => p.DocKey == order.DocKey).PaymentAmount);
+                Assert.Equal("Customer left before serving", db.POSCancelOrderReasons.Single(r => r.DocNo == "PO-0001").Reason);
             }
         }
 

@@ -16,8 +16,8 @@ namespace Database.Model.Tests
         [Fact]
         public void QuotationOrderAndInvoiceWithTwoLinesEachAreReadBackByDocKey()
         {
-            var quotation = new SalesQuotation { DocNo = "QT-0001", DocDate = Now, CustName = "Alice", DocAmount = 30m, CDate = Now };
-            var order = new SalesOrder { DocNo = "SO-0001", DocDate = Now, CustName = "Alice", DocAmount = 30m, CDate = Now };
+            var quotation = new SalesQuotation { DocNo = "QT-0001", DocDate = Now, CustName = "Alice", Description = "Valid for 30 days", DocAmount = 30m, CDate = Now };
+            var order = new SalesOrder { DocNo = "SO-0001", DocDate = Now, CustName = "Alice", Description = "Deliver after 5pm", DocAmount = 30m, CDate = Now };
             var invoice = new SalesInvoice { DocNo = "IV-0001", DocDate = Now, CustName = "Alice", DocAmount = 30m, CDate = Now };
             using (var db = database.NewContext())
             {
@@ -36,9 +36,11 @@ namespace Database.Model.Tests
             var lines = new[] { "TEA", "CAKE" };
             using (var db = database.NewContext())
             {
-                Assert.Equal("QT-0001", db.SalesQuotations.Single(d => d.DocKey == quotation.DocKey).DocNo);
+                var readQuotation = db.SalesQuotations.Single(d => d.DocKey == quotation.DocKey);
+                Assert.Equal(("QT-0001", "Valid for 30 days"), (readQuotation.DocNo, readQuotation.Description));
                 Assert.Equal(lines, db.SalesQuotationDtls.Where(l => l.DocKey == quotation.DocKey).OrderBy(l => l.Seq).Select(l => l.ItemCode));
-                Assert.Equal("SO-0001", db.SalesOrders.Single(d => d.DocKey == order.DocKey).DocNo);
+                var readOrder = db.SalesOrders.Single(d => d.DocKey == order.DocKey);
+                Assert.Equal(("SO-0001", "Deliver after 5pm"), (readOrder.DocNo, readOrder.Description));
                 Assert.Equal(lines, db.SalesOrderDtls.Where(l => l.DocKey == order.DocKey).OrderBy(l => l.Seq).Select(l => l.ItemCode));
                 Assert.Equal(30m, db.SalesInvoices.Single(d => d.DocKey == invoice.DocKey).DocAmount);
                 Assert.Equal(lines, db.SalesInvoiceDtls.Where(l => l.DocKey == invoice.DocKey).OrderBy(l => l.Seq).Select(l => l.ItemCode));

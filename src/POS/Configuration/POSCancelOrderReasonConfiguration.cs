@@ -11,8 +11,7 @@ namespace Database.Model.POS.Configuration
     public class POSCancelOrderReasonConfiguration : IEntityTypeConfiguration<POSCancelOrderReason>
     {
         /// <summary>
-        /// DocType and Reason are both capped at 2 characters, so they hold short codes rather than
-        /// free text.
+        /// DocType is capped at 2 characters and holds a short code; Reason holds free text.
         /// </summary>
         public void Configure(EntityTypeBuilder<POSCancelOrderReason> builder)
         {
@@ -22,7 +21,7 @@ namespace Database.Model.POS.Configuration
             builder.Property(prop => prop.DocKey).UseIdentityAlwaysColumn();
             builder.Property(prop => prop.DocNo).IsRequired().HasMaxLength(20);
             builder.Property(prop => prop.DocType).HasMaxLength(2);
-            builder.Property(prop => prop.Reason).HasMaxLength(2);
+            builder.Property(prop => prop.Reason).HasMaxLength(250);
             builder.Property(prop => prop.AuditedBy).HasMaxLength(20);
             // TIMESTAMP(0) stores whole seconds only, so any fraction is dropped.
             builder.Property(prop => prop.AuditedDate).HasColumnType("TIMESTAMP(0)");

@@ -31,9 +31,7 @@ namespace Database.Model.POS.Configuration
             builder.Property(prop => prop.Attention).HasMaxLength(70);
             builder.Property(prop => prop.Agent).HasMaxLength(10);
             builder.Property(prop => prop.Terms).HasMaxLength(10);
-            // Description is capped at 10 characters even though it is nullable notes text, so
-            // longer notes fail on save.
-            builder.Property(prop => prop.Description).HasMaxLength(10);
+            builder.Property(prop => prop.Description).HasMaxLength(200);
             builder.Property(prop => prop.Cancelled).HasColumnType("BOOLEAN");
             // Money columns keep four decimal places; for example 12.345 is stored as 12.3450.
             builder.Property(prop => prop.DocAmount).HasColumnType("decimal(18,4)");

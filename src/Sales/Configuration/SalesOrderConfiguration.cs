@@ -44,8 +44,7 @@ namespace Database.Model.Sales.Configuration
 
       builder.Property(prop => prop.Agent).HasMaxLength(10);
       builder.Property(prop => prop.Terms).HasMaxLength(10);
-      // Description is capped at 10 characters, far shorter than the name and address fields.
-      builder.Property(prop => prop.Description).HasMaxLength(10);
+      builder.Property(prop => prop.Description).HasMaxLength(200);
       builder.Property(prop => prop.Cancelled).HasColumnType("BOOLEAN");
 
       //////////Delivery Address//////////

@@ -38,8 +38,7 @@ namespace Database.Model.Sales.Configuration
 
       builder.Property(prop => prop.Agent).HasMaxLength(10);
       builder.Property(prop => prop.Terms).HasMaxLength(10);
-      // Limited to 10 characters here as on orders.
-      builder.Property(prop => prop.Description).HasMaxLength(10);
+      builder.Property(prop => prop.Description).HasMaxLength(200);
       builder.Property(prop => prop.Cancelled).HasColumnType("BOOLEAN");
 
 

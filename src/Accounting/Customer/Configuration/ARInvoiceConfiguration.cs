@@ -34,9 +34,7 @@ namespace Database.Model.Accounting.Customer.Configuration
 
             builder.Property(prop => prop.Terms).HasMaxLength(10);
 
-            // Description is limited to 10 characters here, while ARDebitNote and the detail
-            // tables allow 200; longer text fails on save.
-            builder.Property(prop => prop.Description).HasMaxLength(10);
+            builder.Property(prop => prop.Description).HasMaxLength(200);
 
             builder.Property(prop => prop.Cancelled).HasColumnType("BOOLEAN");
 
