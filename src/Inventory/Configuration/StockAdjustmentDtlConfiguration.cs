@@ -39,7 +39,7 @@ namespace Database.Model.Inventory.Configuration
 
             // LocCode is stored alongside LocId as a denormalised copy and can drift from
             // StockLocation.
-            builder.Property(prop => prop.LocId).HasColumnType("INT"); ;
+            builder.Property(prop => prop.LocId).HasColumnType("INT");
             builder.Property(prop => prop.LocCode).HasMaxLength(20);
             builder.Property(prop => prop.CDate).HasColumnType("TIMESTAMP(0)");
             builder.Property(prop => prop.MDate).HasColumnType("TIMESTAMP(0)");

@@ -18,9 +18,6 @@ namespace Database.Model.POS.Configuration
             // Four decimal places keep fractional split amounts exact; values beyond 18 digits in
             // total are rejected by the database.
             builder.Property(prop => prop.PaymentAmount).HasColumnType("DECIMAL(18,4)");
-            // DocKey is configured twice with the same type; the second call simply repeats the
-            // first.
-            builder.Property(prop => prop.DocKey).HasColumnType("INT");
             builder.Property(prop => prop.SubscribeId).HasColumnType("INT");
 
             

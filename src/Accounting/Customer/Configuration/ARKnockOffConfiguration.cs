@@ -13,8 +13,6 @@ namespace Database.Model.Accounting.Customer.Configuration
 
             builder.Property(prop => prop.DocKey).UseIdentityAlwaysColumn();
 
-            // FromDocType is configured twice; the later call keeps the 2-character length and
-            // does not undo IsRequired, so the column stays NOT NULL.
             builder.Property(prop => prop.FromDocType).HasMaxLength(2).IsRequired();
             
             builder.Property(prop => prop.FromDocKey).HasColumnType("INT");
@@ -32,8 +30,6 @@ namespace Database.Model.Accounting.Customer.Configuration
             // GainLoss sits beside KnockOffAmount and ActualAmount at the same scale; this
             // configuration does not compute or check it.
             builder.Property(prop => prop.GainLoss).HasColumnType("decimal(18,4)");
-
-            builder.Property(prop => prop.FromDocType).HasMaxLength(2);
 
             builder.Property(prop => prop.GainLossPostDate).HasColumnType("TIMESTAMP(0)");
 
