@@ -4,9 +4,6 @@ using System.ComponentModel.DataAnnotations.Schema;
 
 namespace Database.Model.POS
 {
-  /// <summary>
-  /// Mapped through attributes only, so column types follow EF Core conventions.
-  /// </summary>
   public class POSCancelOrderReason
   {
     [Key, DatabaseGenerated(DatabaseGeneratedOption.Identity)]

@@ -11,9 +11,6 @@ namespace Database.Model.POS
     [Key, DatabaseGenerated(DatabaseGeneratedOption.Identity)]
     public int CoinId { get; set; }
     public int ShopId { get; set; }
-    /// <summary>
-    /// With no column type given, the provider chooses the decimal precision.
-    /// </summary>
     public decimal CoinValue { get; set; }
     public int SubscribeId { get; set; }
   }

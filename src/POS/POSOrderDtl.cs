@@ -98,10 +98,6 @@ namespace Database.Model.POS
         /// </summary>
         public string CreatedBy { get; set; }
 
-        /// <summary>
-        /// CDate and MDate here carry no column type mapping of their own, so they take the
-        /// provider's default timestamp type rather than the TIMESTAMP(0) used on the header.
-        /// </summary>
         public DateTime CDate { get; set; }
         /// <summary>
         /// ModifiedBy is separate from DeletedBy; a soft delete sets DeletedFlag and DeletedBy

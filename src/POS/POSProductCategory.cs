@@ -42,10 +42,6 @@ namespace Database.Model.POS
         /// keep the original creation.
         /// </summary>
         public string ModifiedBy { get; set; }
-        /// <summary>
-        /// MDate is not mapped to a column type in the configurations shown here, so it uses the
-        /// provider's default timestamp precision.
-        /// </summary>
         public DateTime MDate { get; set; }
         /// <summary>
         /// SubscribeId scopes categories to a subscriber, so the same Code can appear once for each

@@ -19,9 +19,6 @@ namespace Database.Model.System
 
         public string Name { get; set; }
 
-        /// <summary>
-        /// Has no configured length, so the column follows the provider default for strings.
-        /// </summary>
         public string PassWord { get; set; }
 
         public string Email { get; set; }

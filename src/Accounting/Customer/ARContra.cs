@@ -5,7 +5,7 @@ using System.ComponentModel.DataAnnotations.Schema;
 namespace Database.Model.Accounting.Customer
 {
     /// <summary>
-    /// Receivables contra document; mapped by attributes, not a configuration class.
+    /// Receivables contra document.
     /// </summary>
     public class ARContra
     {

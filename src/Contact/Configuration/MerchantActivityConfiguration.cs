@@ -31,7 +31,7 @@ namespace Database.Model.Contact.Configuration
                    .HasMaxLength(250)
                    .IsRequired();
 
-            // Referrer is optional and cut off by the database limit of 360, not truncated here.
+            // Referrer is optional; a value over 360 characters fails on save.
             builder.Property(prop => prop.UrlReferrer)
                    .HasMaxLength(360);
 

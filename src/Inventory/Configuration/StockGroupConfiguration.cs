@@ -5,7 +5,7 @@ namespace Database.Model.Inventory.Configuration
 {
     /// <summary>
     /// Maps StockGroup to its table; EF Core picks this up when the model is built, so column
-    /// changes here need a migration to reach the database.
+    /// changes here reach only a newly created database.
     /// </summary>
     public class StockGroupConfiguration : IEntityTypeConfiguration<StockGroup>
     {

@@ -11,8 +11,7 @@ namespace Database.Model.Accounting.Customer.Configuration
     {
         public void Configure(EntityTypeBuilder<ARPayment> builder)
         {
-            // The table name is taken from the class name, so renaming the class renames the table
-            // and needs a migration.
+            // The table name is taken from the class name, so renaming the class renames the table.
             builder.ToTable(nameof(ARPayment));
             // Identity ALWAYS makes PostgreSQL generate the key and reject explicit key values on
             // insert.
